@@ -1,6 +1,6 @@
 /*
  * Signs a URL's query: SignQuery splits out the parameters, keeps one value, sorts them via
- * ParameterOrder, formats them and appends the kept value to awb's result.
+ * ParameterOrder, formats them and appends the kept value to Digest's result.
  */
 using System; using System.Collections.Generic; using System.Diagnostics; using System.Drawing; using System.IO; using System.Linq; using System.Net; using System.Reflection; using System.Text; using System.Text.RegularExpressions; using System.Windows.Forms; using System.Xml; using System.Xml.Linq; using Microsoft.ClearScript.V8; using Microsoft.ClearScript.Windows; using Microsoft.CSharp; using Newtonsoft.Json;
   public sealed partial class DynamicBindingForm:Form{
@@ -16,5 +16,5 @@ using System; using System.Collections.Generic; using System.Diagnostics; using 
         if(f[0].ToLower()==ResourceLookup.asv(1844429718)) {e=f[1]; }
         // c.NameLengths is filled and sorted before d.Sort uses c.Compare.
         c.NameLengths.Add(f[0].Length);
-    }c.NameLengths.Sort();d.Sort(new Comparison<string>(c.Compare));g=string.Format(ResourceLookup.asv(1844429725),(object)ResourceLookup.asv(1844429741),(object)e,(object)string.Join(ResourceLookup.asv(1844439079),(IEnumerable<string>)d));return awb(g)+ResourceLookup.asv(1844437325)+e;
+    }c.NameLengths.Sort();d.Sort(new Comparison<string>(c.Compare));g=string.Format(ResourceLookup.asv(1844429725),(object)ResourceLookup.asv(1844429741),(object)e,(object)string.Join(ResourceLookup.asv(1844439079),(IEnumerable<string>)d));return Digest(g)+ResourceLookup.asv(1844437325)+e;
     }}
