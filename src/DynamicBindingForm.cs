@@ -7,7 +7,7 @@ using System; using System.Collections.Generic; using System.Diagnostics; using 
     /// <summary>
     /// Index 1 throws if the URL lacks '?'; empty segments are dropped.
     /// </summary>
-    public string SignQuery(string b) {ParameterOrder c=new ParameterOrder();List<string> d=Enumerable.ToList<string>((IEnumerable<string>)b.Split(new char[]{'?'})[1].Split(new string[]{ResourceLookup.asv(1844439079)},StringSplitOptions.RemoveEmptyEntries));c.NameLengths=new List<int>();string e=string.Empty;
+    public string SignQuery(string b) {ParameterOrder c=new ParameterOrder();List<string> d=b.Split(new char[]{'?'})[1].Split(new string[]{ResourceLookup.asv(1844439079)},StringSplitOptions.RemoveEmptyEntries).ToList();c.NameLengths=new List<int>();string e=string.Empty;
         string[]f;
         string g;foreach(string i in d){
         f=i.Split(new char[]{'='});
@@ -16,5 +16,5 @@ using System; using System.Collections.Generic; using System.Diagnostics; using 
         if(f[0].ToLower()==ResourceLookup.asv(1844429718)) {e=f[1]; }
         // c.NameLengths is filled and sorted before d.Sort uses c.Compare.
         c.NameLengths.Add(f[0].Length);
-    }c.NameLengths.Sort();d.Sort(new Comparison<string>(c.Compare));g=string.Format(ResourceLookup.asv(1844429725),(object)ResourceLookup.asv(1844429741),(object)e,(object)string.Join(ResourceLookup.asv(1844439079),(IEnumerable<string>)d));return Digest(g)+ResourceLookup.asv(1844437325)+e;
+    }c.NameLengths.Sort();d.Sort(c.Compare);g=string.Format(ResourceLookup.asv(1844429725),ResourceLookup.asv(1844429741),e,string.Join(ResourceLookup.asv(1844439079),d));return Digest(g)+ResourceLookup.asv(1844437325)+e;
     }}
